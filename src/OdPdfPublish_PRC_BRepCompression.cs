@@ -2,7 +2,7 @@ namespace Teigha {
 namespace Publish {
 
 /// <summary>
-/// Integer values are fixed; they likely cross the native boundary as ints, so keep them stable.
+/// Integer values cross the native boundary as ints, so keep them stable.
 /// </summary>
 public enum OdPdfPublish_PRC_BRepCompression : int {
 	kNone = 0,
