@@ -6,8 +6,8 @@ public class SWIGTYPE_p_OdSmartPtrT_OdPdfPublish__Od2dGeometryLayer_t {
   private HandleRef swigCPtr;
 
   internal SWIGTYPE_p_OdSmartPtrT_OdPdfPublish__Od2dGeometryLayer_t(IntPtr cPtr, bool futureUse) {
-    // The wrapper is the handle's wrapper, so the native pointer is reported alongside this
-    // object; nothing here frees the pointer.
+    // This object is the HandleRef's wrapper, which keeps it alive during native calls;
+    // nothing here frees the pointer.
     swigCPtr = new HandleRef(this, cPtr);
   }
 
